@@ -7,12 +7,12 @@ using Abt.Controls.SciChart.Visuals.RenderableSeries;
 
 namespace Chart_SCI
 {
+    /// <summary>
+    /// Code-behind for a chart panel; the XAML marks the surface and modifier group public so
+    /// the host can fill and configure them.
+    /// </summary>
     public partial class ChartControl : UserControl
     {
-        /// <summary>
-        /// Code-behind for a chart panel; the XAML marks the surface and modifier group public so
-        /// the host can fill and configure them.
-        /// </summary>
         public ChartControl()
         {
             this.InitializeComponent();
